@@ -1,5 +1,11 @@
 using UnityEngine;
 
+//bank soal yang dipilih menurut bahasa
+public abstract class DaftarSoal
+{
+	public abstract Soal createSoal(string language);
+}
+
 public class MySoal : DaftarSoal
 {
 	public Soal selectedSoal;
