@@ -116,6 +116,17 @@ public class Millionaire : MonoBehaviour
 			audio.Play ();
 		}
 		
+		if (textSoal.enabled) {
+			GUIStyle myStyle = new GUIStyle();
+			myStyle.normal.textColor = Color.white;
+			myStyle.fontSize = 30;
+			char[] answerCharArray = availableAnswer.ToCharArray();
+			for (int i = 0; i < 4; i++) {
+				Vector3 worldPosition = Camera.main.WorldToScreenPoint (GameObject.Find ("jawab_"+answerCharArray[i]).transform.position);
+				GUI.Label (new Rect (worldPosition.x, Screen.height-worldPosition.y, 10, 10), jawaban[i], myStyle);
+			}
+			GUI.Label (new Rect (620, 20, 10, 10), ""+sec, myStyle);
+		}
 	}
 
 	// Update is called once per frame
@@ -159,6 +170,7 @@ public class Millionaire : MonoBehaviour
 				
 			}		
 		}else if(Input.GetKeyDown(KeyCode.Escape)){
+			exitGame();
 		}
 		
 		if (
@@ -191,6 +203,7 @@ public class Millionaire : MonoBehaviour
 			GameOver.earn = DialogDictionary.maxWin;
 			Admob.bannerView.Hide();
 			Application.LoadLevel("game over");
+			return;
 		}
 		
 		disableClick = false;
@@ -202,6 +215,7 @@ public class Millionaire : MonoBehaviour
 		int nomorSoal = UnityEngine.Random.Range (0, lengthSoal);
 		
 		stringSoal = daftarSoal.selectedSoal.daftarSemuaSoal[nomorCurrentSoal].soal[nomorSoal].isi_soal;
+		textSoal.text = stringSoal;
 		
 		jawaban[0] = daftarSoal.selectedSoal.daftarSemuaSoal[nomorCurrentSoal].soal[nomorSoal].pilihanA;
 		jawaban[1] = daftarSoal.selectedSoal.daftarSemuaSoal[nomorCurrentSoal].soal[nomorSoal].pilihanB;
@@ -214,6 +228,7 @@ public class Millionaire : MonoBehaviour
 			if(jawabanBenar.Equals(ans[i])){
 				jawabanBenarIsi = jawaban[i];
 			}
+			GameObject.Find ("jawab_"+ans[i]).GetComponent<BoxCollider2D>().enabled = true;
 		}
 		Debug.Log("Soal No: "+(nomorCurrentSoal+1)+" jawaban: "+jawabanBenar);
 	}

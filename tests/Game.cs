@@ -1,0 +1,57 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// Starts the program as the example does, at the main menu, and reads what the screen shows.
+public static class Game
+{
+	public static void Start(string game = "millionaire", string language = "English")
+	{
+		Scenes.game = game;
+		Engine.sceneBuilder = Scenes.Build;
+		Engine.quit = false;
+		Engine.errors.Clear();
+		PlayerPrefs.DeleteAll();
+		PlayerPrefs.SetString("language", language);
+		LanguageSetting.language = language;
+		MainMenu.activeStates = MainMenu.State.MAIN_MENU;
+		Commands.Load("main menu");
+	}
+
+	// From the main menu into the first question of a round.
+	public static void StartRound(string language = "English")
+	{
+		Start("millionaire", language);
+		Commands.Click("button_mulai");
+		Commands.Wait(1);
+		Assert.Equal("game", Application.loadedLevelName);
+	}
+
+	public static void AnswerRight()
+	{
+		Commands.Click("jawab_" + Millionaire.jawabanBenar);
+		Commands.Wait(2.5f);
+	}
+
+	public static void AnswerWrong()
+	{
+		Commands.Click("jawab_" + "ABCD".First(c => c.ToString() != Millionaire.jawabanBenar));
+		Commands.Wait(2.5f);
+	}
+
+	public static string Text(string name)
+	{
+		UnityEngine.UI.Text text = GameObject.Find(name).GetComponent<UnityEngine.UI.Text>();
+		return text.enabled ? text.text : null;
+	}
+
+	public static string[] Labels()
+	{
+		return Engine.drawn.Where(d => d.StartsWith("label ")).Select(d => d.Substring(7, d.LastIndexOf("\" at") - 7)).ToArray();
+	}
+
+	public static void NoErrors()
+	{
+		Assert.Empty(Engine.errors);
+	}
+}
