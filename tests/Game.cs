@@ -12,8 +12,8 @@ public static class Game
 		Engine.quit = false;
 		Engine.errors.Clear();
 		PlayerPrefs.DeleteAll();
-		PlayerPrefs.SetString("language", language);
-		LanguageSetting.language = language;
+		if (language != null) PlayerPrefs.SetString("language", language);
+		LanguageSetting.language = language ?? "English";
 		MainMenu.activeStates = MainMenu.State.MAIN_MENU;
 		Commands.Load("main menu");
 	}
@@ -48,6 +48,20 @@ public static class Game
 	public static string[] Labels()
 	{
 		return Engine.drawn.Where(d => d.StartsWith("label ")).Select(d => d.Substring(7, d.LastIndexOf("\" at") - 7)).ToArray();
+	}
+
+	// What the program prints while the commands run.
+	public static string Output(params string[] commands)
+	{
+		System.IO.TextWriter console = System.Console.Out;
+		System.IO.StringWriter output = new System.IO.StringWriter();
+		System.Console.SetOut(output);
+		try {
+			foreach (string command in commands) Commands.Run(command);
+		} finally {
+			System.Console.SetOut(console);
+		}
+		return output.ToString();
 	}
 
 	public static void NoErrors()

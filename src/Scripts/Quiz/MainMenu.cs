@@ -70,6 +70,8 @@ public class MainMenu : MonoBehaviour {
 								PilihanGandaPotrait.level = int.Parse (hit.collider.gameObject.name)-1;
 								StartCoroutine(playSoundThenLoad("game", GameObject.Find ("level "+int.Parse (hit.collider.gameObject.name)).transform));
 							}
+						}else{
+							StartCoroutine(SelectMode(button[i].scene, hit.collider.gameObject.transform));
 						}
 						Debug.Log (activeStates.ToString());
 

@@ -120,13 +120,18 @@ public class Millionaire : MonoBehaviour
 			GUIStyle myStyle = new GUIStyle();
 			myStyle.normal.textColor = Color.white;
 			myStyle.fontSize = 30;
-			char[] answerCharArray = availableAnswer.ToCharArray();
-			for (int i = 0; i < 4; i++) {
-				Vector3 worldPosition = Camera.main.WorldToScreenPoint (GameObject.Find ("jawab_"+answerCharArray[i]).transform.position);
-				GUI.Label (new Rect (worldPosition.x, Screen.height-worldPosition.y, 10, 10), jawaban[i], myStyle);
-			}
-			GUI.Label (new Rect (620, 20, 10, 10), ""+sec, myStyle);
+			drawJawaban(jawaban, sec, myStyle);
 		}
+	}
+	
+	//pilihan jawaban di tombol jawab_ dan sisa detik
+	public static void drawJawaban(string[] jawaban, int sec, GUIStyle myStyle){
+		string[] ans = {"A","B","C","D"};
+		for (int i = 0; i < ans.Length; i++) {
+			Vector3 worldPosition = Camera.main.WorldToScreenPoint (GameObject.Find ("jawab_"+ans[i]).transform.position);
+			GUI.Label (new Rect (worldPosition.x, Screen.height-worldPosition.y, 10, 10), jawaban[i], myStyle);
+		}
+		GUI.Label (new Rect (620, 20, 10, 10), ""+sec, myStyle);
 	}
 
 	// Update is called once per frame

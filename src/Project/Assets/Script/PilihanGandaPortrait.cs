@@ -60,6 +60,8 @@ public class PilihanGandaPotrait : MonoBehaviour
 	{
 		Admob.showBanner ();
 		
+		daftarSoal.createSoal (mataPelajaran);
+		indexSoal = Enumerable.Range (0, daftarSoal.selectedSoal.daftarSemuaSoal[level].soal.Length).ToArray ();
 		//Shuffle
 		List<int> ab = indexSoal.OrderBy(x => random.Next()).ToList();
 		indexSoal = ab.ToArray();
@@ -76,7 +78,6 @@ public class PilihanGandaPotrait : MonoBehaviour
 		
 		resetBantuan ();
 		
-		daftarSoal.createSoal (mataPelajaran);
 
 		
 		playSoundThenGenerateSoal();
@@ -95,6 +96,13 @@ public class PilihanGandaPotrait : MonoBehaviour
 			timer = 0;
 		}
 		sec = (int)timer % 60;
+		
+		GUIStyle myStyle = new GUIStyle();
+		myStyle.font = font;
+		myStyle.normal.textColor = Color.black;
+		myStyle.fontSize = 30;
+		GUI.Label (new Rect (100, 100, 1080, 200), stringSoal, myStyle);
+		Millionaire.drawJawaban(jawaban, sec, myStyle);
 	}
 
 	// Update is called once per frame
@@ -129,7 +137,9 @@ public class PilihanGandaPotrait : MonoBehaviour
 	
 	private void generateSoal() {
 		
-		if (nomorCurrentSoal + 1 > 20) {
+		if (nomorCurrentSoal + 1 > indexSoal.Length) {
+			PlayerPrefs.SetInt(mataPelajaran+"_level_"+(level+1), nilai);
+			GameOver.earn = ""+nilai;
 			Admob.hideBanner();
 			Application.LoadLevel("game over");
 			return;
