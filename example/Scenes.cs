@@ -122,14 +122,14 @@ public static class Scenes
 		m.audioHelpFifty = Clip("help_fifty", 1);
 		m.audioTimer = Clip("timer", 1);
 
-		GameObject phone = Panel("phone_panel", "close");
+		GameObject phone = Panel("phone_panel");
 		PhoneFriendPanel p = phone.AddComponent<PhoneFriendPanel>();
 		p.mainListButtonName = new string[0];
 		p.textPass = Label("text_phone", 0, 0, phone.transform);
 		p.textSoalPhone = soal;
 		p.soalBox = box;
 
-		GameObject audience = Panel("audience_panel", "close");
+		GameObject audience = Panel("audience_panel");
 		AskAudiencePanel a = audience.AddComponent<AskAudiencePanel>();
 		a.mainListButtonName = new string[0];
 		a.textAsk = Label("text_audience", 0, 0, audience.transform);
@@ -268,7 +268,7 @@ public static class Scenes
 		panel.transform.position = new Vector3(0, 10.7f, -1);
 		Button("close", 5, 2.5f, panel.transform, 0.8f, 0.8f);
 		for (int i = 0; i < buttons.Length; i++)
-			if (buttons[i] != "close") Button(buttons[i], -2 + 4 * (i % 2), -1, panel.transform, 2, 0.8f);
+			Button(buttons[i], -2 + 4 * (i % 2), -1, panel.transform, 2, 0.8f);
 		return panel;
 	}
 
