@@ -20,9 +20,12 @@ public static class Commands
 	}
 
 	// The mouse over the active object, button released, one frame; then the mouse leaves.
+	// Where several share the name (each panel's "close"), the one on the screen.
 	public static void Click(string name)
 	{
 		GameObject target = GameObject.Find(name);
+		foreach (GameObject go in Engine.objects)
+			if (go.name == name && go.activeInHierarchy && OnScreen(go.transform.position)) { target = go; break; }
 		if (target == null) {
 			Console.WriteLine("no active object " + name);
 			return;
@@ -32,6 +35,12 @@ public static class Commands
 		Engine.Frame();
 		Input.mouseUp = false;
 		Input.mousePosition = new Vector3(-1000, -1000, 0);
+	}
+
+	static bool OnScreen(Vector3 position)
+	{
+		Vector3 v = Camera.main.WorldToViewportPoint(position);
+		return v.x >= 0 && v.x <= 1 && v.y >= 0 && v.y <= 1;
 	}
 
 	public static void Key(KeyCode key)

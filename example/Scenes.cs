@@ -160,6 +160,9 @@ public static class Scenes
 		p.audioTimer = Clip("timer", 1);
 
 		PassAndExitPanels(exit, null, null);
+
+		GameObject restart = Panel("restart_panel", "yes_restart", "no_restart");
+		restart.AddComponent<RestartPanel>().textRestart = Label("text_restart", 0, 0, restart.transform);
 	}
 
 	static void GameOverScene()

@@ -39,6 +39,14 @@ public static class Game
 		Commands.Wait(2.5f);
 	}
 
+	// Escape pressed while the pointer rests over the named object, as it does after a tap on it.
+	public static void EscapeOver(string name)
+	{
+		Input.mousePosition = Camera.main.WorldToScreenPoint(GameObject.Find(name).transform.position);
+		Commands.Key(KeyCode.Escape);
+		Input.mousePosition = new Vector3(-1000, -1000, 0);
+	}
+
 	public static string Text(string name)
 	{
 		UnityEngine.UI.Text text = GameObject.Find(name).GetComponent<UnityEngine.UI.Text>();

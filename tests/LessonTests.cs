@@ -66,12 +66,30 @@ public class LessonTests
 	}
 
 	[Fact]
+	public void TimeRunningOutOpensTheRestartPanelAndStopsTheAnswers()
+	{
+		Game.Start("lessons");
+		OpenLevel("English", 1);
+		Commands.Wait(32);
+		Assert.Equal(RestartPanel.RestartState.appear, RestartPanel.restartState);
+		Assert.Contains("time is up", Game.Text("text_restart"));
+		Commands.Click("jawab_" + PilihanGandaPotrait.jawabanBenar);
+		Commands.Wait(2.5f);
+		Assert.Equal(0, PilihanGandaPotrait.scoreBenar);
+		Commands.Click("yes_restart");
+		Commands.Wait(0.1f);
+		Assert.Equal(RestartPanel.RestartState.disappear, RestartPanel.restartState);
+		Assert.Equal(30, PilihanGandaPotrait.sec);
+		Game.NoErrors();
+	}
+
+	[Fact]
 	public void EscapeAsksToExitAndTheCornerButtonToPass()
 	{
 		Game.Start("lessons");
 		Millionaire.currentCash = "0";
 		OpenLevel("Spanish", 1);
-		Commands.Key(KeyCode.Escape);
+		Game.EscapeOver("jawab_A");
 		Commands.Wait(1);
 		Assert.Equal(ExitPanel.ExitState.appear, ExitPanel.exitState);
 		Commands.Click("no_exit");

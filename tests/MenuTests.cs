@@ -69,7 +69,7 @@ public class MenuTests
 	public void EscapeOnTheMainMenuQuits()
 	{
 		Game.Start();
-		Commands.Key(KeyCode.Escape);
+		Game.EscapeOver("button_mulai");
 		Commands.Wait(1);
 		Assert.True(Engine.quit);
 	}
@@ -83,7 +83,7 @@ public class MenuTests
 		GPlayService.isLoggedInGplayServices = signedIn;
 		if (!signedIn) PlayGamesPlatform.Instance.SignOut();
 		string output = Game.Output("click button_highscore", "wait 1");
-		Assert.Contains("Play Games: leaderboard", output);
+		Assert.Single(output.Split('\n'), line => line.StartsWith("Play Games: leaderboard"));
 		Assert.Equal(!signedIn, output.Contains("Play Games: signed in"));
 		Assert.True(GPlayService.isLoggedInGplayServices);
 		Game.NoErrors();
@@ -93,7 +93,7 @@ public class MenuTests
 	public void MoreGamesOpensTheDevelopersPage()
 	{
 		Game.Start();
-		Assert.Contains("OpenURL: https://play.google.com/store/apps/developer?id=PelbeRel", Game.Output("click button_more_games", "wait 1"));
+		Assert.Equal("OpenURL: https://play.google.com/store/apps/developer?id=PelbeRel", Game.Output("click button_more_games", "wait 1").Trim());
 	}
 
 	[Fact]

@@ -55,6 +55,19 @@ public class MillionaireTests
 		Game.NoErrors();
 	}
 
+	[Fact]
+	public void TheTimerClipPlaysOnceThroughAtSixSecondsLeft()
+	{
+		Game.StartRound();
+		AudioSource audio = GameObject.Find("millionaire").GetComponent<AudioSource>();
+		while (Millionaire.sec > 6) Commands.Wait(0.1f);
+		Assert.Equal("timer", audio.clip.name);
+		Assert.True(audio.isPlaying);
+		Commands.Wait(1.5f);
+		Assert.False(audio.isPlaying);
+		Game.NoErrors();
+	}
+
 	[Theory]
 	[InlineData(4, "")]
 	[InlineData(5, "$ 1.000")]
@@ -114,6 +127,9 @@ public class MillionaireTests
 		Assert.Equal(100, shares.Sum());
 		Assert.InRange(shares["ABCD".IndexOf(Millionaire.jawabanBenar)], 50, 79);
 		Assert.Equal(4, Engine.drawn.Count(d => d.StartsWith("box ")));
+		Texture2D background = GUI.skin.box.normal.background;
+		Commands.Wait(0.1f);
+		Assert.Same(background, GUI.skin.box.normal.background);
 		Game.NoErrors();
 	}
 
@@ -193,7 +209,7 @@ public class MillionaireTests
 	public void EscapeAsksToExitAndYesGoesToTheMainMenu()
 	{
 		Game.StartRound();
-		Commands.Key(KeyCode.Escape);
+		Game.EscapeOver("jawab_A");
 		Commands.Wait(1);
 		Assert.Equal(ExitPanel.ExitState.appear, ExitPanel.exitState);
 		Assert.Contains("Do you want to exit the game?", Game.Labels());

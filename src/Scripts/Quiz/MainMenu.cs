@@ -76,66 +76,66 @@ public class MainMenu : MonoBehaviour {
 						Debug.Log (activeStates.ToString());
 
 					}
-				}else if(hit.collider.gameObject.name.Equals("button_mulai")){
-					if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
-						if(!GetComponent<AudioSource>().isPlaying){
-							AboutPanel.aboutState = AboutPanel.AboutState.disappear;
-							SettingPanel.settingState = SettingPanel.SettingState.disappear;
-							StartCoroutine(playSoundThenLoad("game", hit.collider.gameObject.transform));
-						}
-					}
-				}else if(hit.collider.gameObject.name.Equals("button_exit")){
-					if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
-						GetComponent<AudioSource>().Play();
-						if(GetComponent<AudioSource>().isPlaying){
-							StartCoroutine(playSoundThenExit(hit.collider.gameObject.transform));
-						}
-					}
-				}else if(hit.collider.gameObject.name.Equals("button_highscore")){
-					if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
-						GetComponent<AudioSource>().Play();
-						if(GetComponent<AudioSource>().isPlaying){
-							StartCoroutine(playSoundThenShowLeaderboard(hit.collider.gameObject.transform));
-						}
-					}
-				}else if(hit.collider.gameObject.name.Equals("button_setting")){
-					if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
-						GetComponent<AudioSource>().Play();
-						if(GetComponent<AudioSource>().isPlaying){
-							AboutPanel.aboutState = AboutPanel.AboutState.disappear;
-							StartCoroutine(playSoundThenLoadPanel(hit.collider.gameObject.transform, "setting"));
-						}
-					}
-				}else if(hit.collider.gameObject.name.Equals("button_about")){
-					if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
+				}
+			}
+			if(hit.collider.gameObject.name.Equals("button_mulai")){
+				if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
+					if(!GetComponent<AudioSource>().isPlaying){
+						AboutPanel.aboutState = AboutPanel.AboutState.disappear;
 						SettingPanel.settingState = SettingPanel.SettingState.disappear;
-						StartCoroutine(playSoundThenLoadPanel(hit.collider.gameObject.transform, "about"));
+						StartCoroutine(playSoundThenLoad("game", hit.collider.gameObject.transform));
 					}
-				}else if(hit.collider.gameObject.name.Equals("button_corner_setting")){
-					if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
-						GetComponent<AudioSource>().Play();
+				}
+			}else if(hit.collider.gameObject.name.Equals("button_exit")){
+				if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
+					GetComponent<AudioSource>().Play();
+					if(GetComponent<AudioSource>().isPlaying){
+						StartCoroutine(playSoundThenExit(hit.collider.gameObject.transform));
 					}
-				}else if(hit.collider.gameObject.name.Equals("button_corner_back")){
-					if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
-						GetComponent<AudioSource>().Play();
-						if(GetComponent<AudioSource>().isPlaying){
-							StartCoroutine(playSoundThenBack(hit.collider.gameObject.transform));
-						}
+				}
+			}else if(hit.collider.gameObject.name.Equals("button_highscore")){
+				if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
+					GetComponent<AudioSource>().Play();
+					if(GetComponent<AudioSource>().isPlaying){
+						StartCoroutine(playSoundThenShowLeaderboard(hit.collider.gameObject.transform));
 					}
-				}else if(hit.collider.gameObject.name.Equals("button_more_games")){
-					if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
-						GetComponent<AudioSource>().Play();
-						if(GetComponent<AudioSource>().isPlaying){
-							StartCoroutine(playSoundThenLoadURL("https://play.google.com/store/apps/developer?id=PelbeRel", hit.collider.gameObject.transform));
-						}
+				}
+			}else if(hit.collider.gameObject.name.Equals("button_setting")){
+				if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
+					GetComponent<AudioSource>().Play();
+					if(GetComponent<AudioSource>().isPlaying){
+						AboutPanel.aboutState = AboutPanel.AboutState.disappear;
+						StartCoroutine(playSoundThenLoadPanel(hit.collider.gameObject.transform, "setting"));
+					}
+				}
+			}else if(hit.collider.gameObject.name.Equals("button_about")){
+				if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
+					SettingPanel.settingState = SettingPanel.SettingState.disappear;
+					StartCoroutine(playSoundThenLoadPanel(hit.collider.gameObject.transform, "about"));
+				}
+			}else if(hit.collider.gameObject.name.Equals("button_corner_setting")){
+				if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
+					GetComponent<AudioSource>().Play();
+				}
+			}else if(hit.collider.gameObject.name.Equals("button_corner_back")){
+				if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
+					GetComponent<AudioSource>().Play();
+					if(GetComponent<AudioSource>().isPlaying){
+						StartCoroutine(playSoundThenBack(hit.collider.gameObject.transform));
+					}
+				}
+			}else if(hit.collider.gameObject.name.Equals("button_more_games")){
+				if(Input.GetMouseButtonUp(0) || (Input.touchCount > 0 && Input.GetTouch (0).phase == TouchPhase.Ended)){
+					GetComponent<AudioSource>().Play();
+					if(GetComponent<AudioSource>().isPlaying){
+						StartCoroutine(playSoundThenLoadURL("https://play.google.com/store/apps/developer?id=PelbeRel", hit.collider.gameObject.transform));
 					}
 				}
 			}
-		}else{
-		    if(Input.GetKeyDown (KeyCode.Escape)) {
-				if(Application.loadedLevelName.Equals ("main menu")) {
-					StartCoroutine(playSoundThenExit(transform));
-				}
+		}
+		if(Input.GetKeyDown (KeyCode.Escape)) {
+			if(Application.loadedLevelName.Equals ("main menu")) {
+				StartCoroutine(playSoundThenExit(transform));
 			}
 		}
 	}

@@ -39,6 +39,7 @@ public class AskAudiencePanel : MonoBehaviour
 	}
 	
 	int[] percentage = new int[4];
+	Texture2D barBackground;
 	
 	// Update is called once per frame
 	void Update ()
@@ -99,9 +100,11 @@ public class AskAudiencePanel : MonoBehaviour
 		GUIScale.ResizeGUI ();
 		
 		// Global bar box background
-		var barBackground = new Texture2D (1, 1);
-		barBackground.SetPixel (0, 0, Color.cyan);
-		barBackground.Apply ();
+		if (barBackground == null) {
+			barBackground = new Texture2D (1, 1);
+			barBackground.SetPixel (0, 0, Color.cyan);
+			barBackground.Apply ();
+		}
 		GUI.skin.box.normal.background = barBackground;
 		
 		// Display bar charts when required

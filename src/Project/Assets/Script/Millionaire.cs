@@ -112,8 +112,7 @@ public class Millionaire : MonoBehaviour
 		sec = (int)timer % 60;
 		
 		if (sec == 6) {
-			audio.clip = audioTimer;
-			audio.Play ();
+			playTick ();
 		}
 		
 		if (textSoal.enabled) {
@@ -174,7 +173,8 @@ public class Millionaire : MonoBehaviour
 				}
 				
 			}		
-		}else if(Input.GetKeyDown(KeyCode.Escape)){
+		}
+		if(Input.GetKeyDown(KeyCode.Escape)){
 			exitGame();
 		}
 		
@@ -213,6 +213,7 @@ public class Millionaire : MonoBehaviour
 		
 		disableClick = false;
 		isPaused = false;
+		isTickSoundPlay = false;
 		
 		timer = 31;
 		

@@ -94,6 +94,7 @@ public class PilihanGandaPotrait : MonoBehaviour
 		
 		if (timer <= 0) {
 			timer = 0;
+			timeIsUp();
 		}
 		sec = (int)timer % 60;
 		
@@ -126,7 +127,8 @@ public class PilihanGandaPotrait : MonoBehaviour
 				}
 				
 			}
-		}else if(Input.GetKeyDown(KeyCode.Escape)){
+		}
+		if(Input.GetKeyDown(KeyCode.Escape)){
 			exitGame();
 		}
 	}
