@@ -1,20 +1,20 @@
 public class DaftarSoalMillionaireRu : Soal
 {
-    new public SoalKuis[] soal_1 = new SoalKuis[10];
-    new public SoalKuis[] soal_2 = new SoalKuis[10];
-    new public SoalKuis[] soal_3 = new SoalKuis[10];
-    new public SoalKuis[] soal_4 = new SoalKuis[10];
-    new public SoalKuis[] soal_5 = new SoalKuis[10];
-    new public SoalKuis[] soal_6 = new SoalKuis[10];
-    new public SoalKuis[] soal_7 = new SoalKuis[10];
-    new public SoalKuis[] soal_8 = new SoalKuis[10];
-    new public SoalKuis[] soal_9 = new SoalKuis[10];
-    new public SoalKuis[] soal_10 = new SoalKuis[10];
-    new public SoalKuis[] soal_11 = new SoalKuis[10];
-    new public SoalKuis[] soal_12 = new SoalKuis[10];
-    new public SoalKuis[] soal_13 = new SoalKuis[10];
-    new public SoalKuis[] soal_14 = new SoalKuis[10];
-    new public SoalKuis[] soal_15 = new SoalKuis[15];
+    public SoalKuis[] soal_1 = new SoalKuis[10];
+    public SoalKuis[] soal_2 = new SoalKuis[10];
+    public SoalKuis[] soal_3 = new SoalKuis[10];
+    public SoalKuis[] soal_4 = new SoalKuis[10];
+    public SoalKuis[] soal_5 = new SoalKuis[10];
+    public SoalKuis[] soal_6 = new SoalKuis[10];
+    public SoalKuis[] soal_7 = new SoalKuis[10];
+    public SoalKuis[] soal_8 = new SoalKuis[10];
+    public SoalKuis[] soal_9 = new SoalKuis[10];
+    public SoalKuis[] soal_10 = new SoalKuis[10];
+    public SoalKuis[] soal_11 = new SoalKuis[10];
+    public SoalKuis[] soal_12 = new SoalKuis[10];
+    public SoalKuis[] soal_13 = new SoalKuis[10];
+    public SoalKuis[] soal_14 = new SoalKuis[10];
+    public SoalKuis[] soal_15 = new SoalKuis[15];
 
     public override void setSoal()
     {
