@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
-using SoalMatrix = Soal.DaftarSoal;
 using SoalKuis = Soal.SoalKuis;//Entry yang mempunya pertanyaan,pilihan dan jawaban
 
 public class DaftarSoalMillionaireFr : Soal {
