@@ -30,21 +30,21 @@ public class DaftarSoalMillionaireFr : Soal {
     {
 
 
-        initiate_soal_english_1();
-        initiate_soal_english_2();
-        initiate_soal_english_3();
-        initiate_soal_english_4();
-        initiate_soal_english_5();
-        initiate_soal_english_6();
-        initiate_soal_english_7();
-        initiate_soal_english_8();
-        initiate_soal_english_9();
-        initiate_soal_english_10();
-        initiate_soal_english_11();
-        initiate_soal_english_12();
-        initiate_soal_english_13();
-        initiate_soal_english_14();
-        initiate_soal_english_15();
+        initiate_soal_french_1();
+        initiate_soal_french_2();
+        initiate_soal_french_3();
+        initiate_soal_french_4();
+        initiate_soal_french_5();
+        initiate_soal_french_6();
+        initiate_soal_french_7();
+        initiate_soal_french_8();
+        initiate_soal_french_9();
+        initiate_soal_french_10();
+        initiate_soal_french_11();
+        initiate_soal_french_12();
+        initiate_soal_french_13();
+        initiate_soal_french_14();
+        initiate_soal_french_15();
 
 
 
@@ -75,7 +75,7 @@ public class DaftarSoalMillionaireFr : Soal {
 
 
 
-    public void initiate_soal_english_1() {
+    public void initiate_soal_french_1() {
 
         int _index = 0;
 
@@ -180,7 +180,7 @@ public class DaftarSoalMillionaireFr : Soal {
     }
 
 
-    public void initiate_soal_english_2() {
+    public void initiate_soal_french_2() {
 
         int _index = 0;
 
@@ -284,7 +284,7 @@ public class DaftarSoalMillionaireFr : Soal {
 
     }
 
-    public void initiate_soal_english_3()
+    public void initiate_soal_french_3()
     {
 
         int _index = 0;
@@ -390,7 +390,7 @@ public class DaftarSoalMillionaireFr : Soal {
     }
 
 
-    public void initiate_soal_english_4(){
+    public void initiate_soal_french_4(){
 
         int _index = 0;
 
@@ -495,7 +495,7 @@ public class DaftarSoalMillionaireFr : Soal {
     }
 
 
-    public void initiate_soal_english_5()
+    public void initiate_soal_french_5()
     {
 
         int _index = 0;
@@ -600,7 +600,7 @@ public class DaftarSoalMillionaireFr : Soal {
 
     }
 
-    public void initiate_soal_english_6()
+    public void initiate_soal_french_6()
     {
 
         int _index = 0;
@@ -706,7 +706,7 @@ public class DaftarSoalMillionaireFr : Soal {
     }
 
 
-    public void initiate_soal_english_7()
+    public void initiate_soal_french_7()
     {
 
         int _index = 0;
@@ -811,7 +811,7 @@ public class DaftarSoalMillionaireFr : Soal {
 
     }
 
-    public void initiate_soal_english_8()
+    public void initiate_soal_french_8()
     {
 
         int _index = 0;
@@ -916,7 +916,7 @@ public class DaftarSoalMillionaireFr : Soal {
 
     }
 
-    public void initiate_soal_english_9()
+    public void initiate_soal_french_9()
     {
 
         int _index = 0;
@@ -1021,7 +1021,7 @@ public class DaftarSoalMillionaireFr : Soal {
 
     }
 
-    public void initiate_soal_english_10()
+    public void initiate_soal_french_10()
     {
 
         int _index = 0;
@@ -1126,7 +1126,7 @@ public class DaftarSoalMillionaireFr : Soal {
 
     }
 
-    public void initiate_soal_english_11()
+    public void initiate_soal_french_11()
     {
 
         int _index = 0;
@@ -1231,7 +1231,7 @@ public class DaftarSoalMillionaireFr : Soal {
 
     }
 
-    public void initiate_soal_english_12()
+    public void initiate_soal_french_12()
     {
 
         int _index = 0;
@@ -1337,7 +1337,7 @@ public class DaftarSoalMillionaireFr : Soal {
     }
 
 
-    public void initiate_soal_english_13()
+    public void initiate_soal_french_13()
     {
 
         int _index = 0;
@@ -1442,7 +1442,7 @@ public class DaftarSoalMillionaireFr : Soal {
 
     }
 
-    public void initiate_soal_english_14()
+    public void initiate_soal_french_14()
     {
 
         int _index = 0;
@@ -1547,7 +1547,7 @@ public class DaftarSoalMillionaireFr : Soal {
 
     }
 
-    public void initiate_soal_english_15()
+    public void initiate_soal_french_15()
     {
 
         int _index = 0;

@@ -24,21 +24,21 @@ public class DaftarSoalMillionaireGe : Soal {
 
 
 	public override void setSoal(){
-		initiate_soal_english_1 ();
-		initiate_soal_english_2 ();
-		initiate_soal_english_3 ();
-		initiate_soal_english_4 ();
-		initiate_soal_english_5 ();
-		initiate_soal_english_6 ();
-		initiate_soal_english_7 ();
-		initiate_soal_english_8 ();
-		initiate_soal_english_9 ();
-		initiate_soal_english_10 ();
-		initiate_soal_english_11 ();
-		initiate_soal_english_12 ();
-		initiate_soal_english_13 ();
-		initiate_soal_english_14 ();
-		initiate_soal_english_15 ();
+		initiate_soal_german_1 ();
+		initiate_soal_german_2 ();
+		initiate_soal_german_3 ();
+		initiate_soal_german_4 ();
+		initiate_soal_german_5 ();
+		initiate_soal_german_6 ();
+		initiate_soal_german_7 ();
+		initiate_soal_german_8 ();
+		initiate_soal_german_9 ();
+		initiate_soal_german_10 ();
+		initiate_soal_german_11 ();
+		initiate_soal_german_12 ();
+		initiate_soal_german_13 ();
+		initiate_soal_german_14 ();
+		initiate_soal_german_15 ();
 
 		for (int i = 0; i < daftarSemuaSoal.Length; i++) {
 			daftarSemuaSoal [i] = new DaftarSoal ();
@@ -61,7 +61,7 @@ public class DaftarSoalMillionaireGe : Soal {
 		daftarSemuaSoal [14].soal = soal_15;
 	}
 
-	public void initiate_soal_english_1(){
+	public void initiate_soal_german_1(){
 		int i = 0;
 
 
@@ -188,7 +188,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_2(){
+	public void initiate_soal_german_2(){
 		int i = 0;
 
 
@@ -275,7 +275,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_3(){
+	public void initiate_soal_german_3(){
 		int i = 0;
 
 
@@ -369,7 +369,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_4(){
+	public void initiate_soal_german_4(){
 		int i = 0;
 
 		soal_4 [i] = new SoalKuis ();
@@ -462,7 +462,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_5(){
+	public void initiate_soal_german_5(){
 		int i = 0;
 
 		soal_5 [i] = new SoalKuis ();
@@ -546,7 +546,7 @@ public class DaftarSoalMillionaireGe : Soal {
 		soal_5 [i].jawaban = "B";
 	}
 
-	public void initiate_soal_english_6(){
+	public void initiate_soal_german_6(){
 		int i = 0;
 
 		soal_6 [i] = new SoalKuis ();
@@ -631,7 +631,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_7(){
+	public void initiate_soal_german_7(){
 		int i = 0;
 
 		soal_7 [i] = new SoalKuis ();
@@ -717,7 +717,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_8(){
+	public void initiate_soal_german_8(){
 		int i = 0;
 
 		soal_8 [i] = new SoalKuis ();
@@ -802,7 +802,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_9(){
+	public void initiate_soal_german_9(){
 		int i = 0;
 
 		soal_9 [i] = new SoalKuis ();
@@ -887,7 +887,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_10(){
+	public void initiate_soal_german_10(){
 		int i = 0;
 
 		soal_10 [i] = new SoalKuis ();
@@ -972,7 +972,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_11(){
+	public void initiate_soal_german_11(){
 		int i = 0;
 
 		soal_11 [i] = new SoalKuis ();
@@ -1059,7 +1059,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_12(){
+	public void initiate_soal_german_12(){
 		int i = 0;
 
 		soal_12 [i] = new SoalKuis ();
@@ -1144,7 +1144,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_13(){
+	public void initiate_soal_german_13(){
 		int i = 0;
 
 		soal_13 [i] = new SoalKuis ();
@@ -1229,7 +1229,7 @@ public class DaftarSoalMillionaireGe : Soal {
 
 	}
 
-	public void initiate_soal_english_14(){
+	public void initiate_soal_german_14(){
 		int i = 0;
 
 		soal_14 [i] = new SoalKuis ();
@@ -1323,7 +1323,7 @@ public class DaftarSoalMillionaireGe : Soal {
 	}
 		
 
-	public void initiate_soal_english_15 (){
+	public void initiate_soal_german_15 (){
 		int i = 0;
 
 		soal_15 [i] = new SoalKuis ();

@@ -18,21 +18,21 @@ public class DaftarSoalMillionaireRu : Soal
 
     public override void setSoal()
     {
-        initiate_soal_english_1();
-        initiate_soal_english_2();
-        initiate_soal_english_3();
-        initiate_soal_english_4();
-        initiate_soal_english_5();
-        initiate_soal_english_6();
-        initiate_soal_english_7();
-        initiate_soal_english_8();
-        initiate_soal_english_9();
-        initiate_soal_english_10();
-        initiate_soal_english_11();
-        initiate_soal_english_12();
-        initiate_soal_english_13();
-        initiate_soal_english_14();
-        initiate_soal_english_15();
+        initiate_soal_russian_1();
+        initiate_soal_russian_2();
+        initiate_soal_russian_3();
+        initiate_soal_russian_4();
+        initiate_soal_russian_5();
+        initiate_soal_russian_6();
+        initiate_soal_russian_7();
+        initiate_soal_russian_8();
+        initiate_soal_russian_9();
+        initiate_soal_russian_10();
+        initiate_soal_russian_11();
+        initiate_soal_russian_12();
+        initiate_soal_russian_13();
+        initiate_soal_russian_14();
+        initiate_soal_russian_15();
 
 		for( int i = 0 ; i < daftarSemuaSoal.Length ; i++ )
 		{
@@ -58,7 +58,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 	
 	// level 1
-    public void initiate_soal_english_1()
+    public void initiate_soal_russian_1()
     {
         int ix = 0;
 
@@ -153,7 +153,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 2
-    public void initiate_soal_english_2()
+    public void initiate_soal_russian_2()
     {
         int ix = 0;
 
@@ -248,7 +248,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 3
-    public void initiate_soal_english_3()
+    public void initiate_soal_russian_3()
     {
         int ix = 0;
 
@@ -343,7 +343,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 4
-    public void initiate_soal_english_4()
+    public void initiate_soal_russian_4()
     {
         int ix = 0;
 
@@ -438,7 +438,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 5
-    public void initiate_soal_english_5()
+    public void initiate_soal_russian_5()
     {
         int ix = 0;
 
@@ -533,7 +533,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 6
-    public void initiate_soal_english_6()
+    public void initiate_soal_russian_6()
     {
         int ix = 0;
 
@@ -628,7 +628,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 7
-    public void initiate_soal_english_7()
+    public void initiate_soal_russian_7()
     {
         int ix = 0;
 
@@ -723,7 +723,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 8
-    public void initiate_soal_english_8()
+    public void initiate_soal_russian_8()
     {
         int ix = 0;
 
@@ -818,7 +818,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 9
-    public void initiate_soal_english_9()
+    public void initiate_soal_russian_9()
     {
         int ix = 0;
 
@@ -913,7 +913,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 10
-    public void initiate_soal_english_10()
+    public void initiate_soal_russian_10()
     {
         int ix = 0;
 
@@ -1008,7 +1008,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 11
-    public void initiate_soal_english_11()
+    public void initiate_soal_russian_11()
     {
         int ix = 0;
 
@@ -1103,7 +1103,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 12
-    public void initiate_soal_english_12()
+    public void initiate_soal_russian_12()
     {
         int ix = 0;
 
@@ -1200,7 +1200,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 13
-    public void initiate_soal_english_13()
+    public void initiate_soal_russian_13()
     {
         int ix = 0;
 
@@ -1295,7 +1295,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 14
-    public void initiate_soal_english_14()
+    public void initiate_soal_russian_14()
     {
         int ix = 0;
 
@@ -1390,7 +1390,7 @@ public class DaftarSoalMillionaireRu : Soal
     }
 
 	// level 15
-    public void initiate_soal_english_15()
+    public void initiate_soal_russian_15()
     {
         int ix = 0;
 

@@ -20,21 +20,21 @@ public class DaftarSoalMillionaireSp :Soal{
     public Soal.SoalKuis[] soal_15 = new Soal.SoalKuis[10];
     
     public override void setSoal(){
-        initiate_soal_english_1();
-        initiate_soal_english_2();
-        initiate_soal_english_3();
-        initiate_soal_english_4();
-        initiate_soal_english_5();
-        initiate_soal_english_6();
-        initiate_soal_english_7();
-        initiate_soal_english_8();
-        initiate_soal_english_9();
-        initiate_soal_english_10();
-        initiate_soal_english_11();
-        initiate_soal_english_12();
-        initiate_soal_english_13();
-        initiate_soal_english_14();
-        initiate_soal_english_15();
+        initiate_soal_spanish_1();
+        initiate_soal_spanish_2();
+        initiate_soal_spanish_3();
+        initiate_soal_spanish_4();
+        initiate_soal_spanish_5();
+        initiate_soal_spanish_6();
+        initiate_soal_spanish_7();
+        initiate_soal_spanish_8();
+        initiate_soal_spanish_9();
+        initiate_soal_spanish_10();
+        initiate_soal_spanish_11();
+        initiate_soal_spanish_12();
+        initiate_soal_spanish_13();
+        initiate_soal_spanish_14();
+        initiate_soal_spanish_15();
 
 
         for(int i=0;i < daftarSemuaSoal.Length;i++){
@@ -56,7 +56,7 @@ public class DaftarSoalMillionaireSp :Soal{
         daftarSemuaSoal[13].soal = soal_14;
         daftarSemuaSoal[14].soal = soal_15;
     }
-    public void initiate_soal_english_1(){
+    public void initiate_soal_spanish_1(){
 
         int set=0;
 
@@ -150,7 +150,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_1[set].pilihanD = "Mexicano";
         soal_1[set].jawaban  = "A";
     }
-    public void initiate_soal_english_2(){
+    public void initiate_soal_spanish_2(){
 
         int set = 0;
 
@@ -245,7 +245,7 @@ public class DaftarSoalMillionaireSp :Soal{
 
 
     }
-    public void initiate_soal_english_3(){
+    public void initiate_soal_spanish_3(){
 
         int set = 0;
 
@@ -339,7 +339,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_3[set].jawaban  = "A";
 
     }
-    public void initiate_soal_english_4(){
+    public void initiate_soal_spanish_4(){
 
         int set = 0;
 
@@ -434,7 +434,7 @@ public class DaftarSoalMillionaireSp :Soal{
 
 
     }
-    public void initiate_soal_english_5(){
+    public void initiate_soal_spanish_5(){
 
         int set = 0;
         soal_5[set] = new Soal.SoalKuis();
@@ -527,7 +527,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_5[set].jawaban  = "A";
 
     }
-    public void initiate_soal_english_6(){
+    public void initiate_soal_spanish_6(){
 
         int set = 0;
 
@@ -621,7 +621,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_6[set].jawaban  = "B";
 
     }
-    public void initiate_soal_english_7(){
+    public void initiate_soal_spanish_7(){
 
         int set = 0;
 
@@ -714,7 +714,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_7[set].pilihanD = "Pediatra";
         soal_7[set].jawaban  = "B";
     }
-    public void initiate_soal_english_8(){
+    public void initiate_soal_spanish_8(){
 
         int set = 0;
 
@@ -808,7 +808,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_8[set].jawaban  = "C";
 
     }
-    public void initiate_soal_english_9(){
+    public void initiate_soal_spanish_9(){
 
         int set = 0;
         soal_9[set] = new Soal.SoalKuis();
@@ -901,7 +901,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_9[set].jawaban  = "D";
 
     }
-    public void initiate_soal_english_10(){
+    public void initiate_soal_spanish_10(){
 
         int set = 0;
         soal_10[set] = new Soal.SoalKuis();
@@ -994,7 +994,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_10[set].jawaban  = "C";
 
     }
-    public void initiate_soal_english_11(){
+    public void initiate_soal_spanish_11(){
 
         int set = 0;
 
@@ -1088,7 +1088,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_11[set].jawaban  = "A";
 
     }
-    public void initiate_soal_english_12(){
+    public void initiate_soal_spanish_12(){
 
         int set = 0;
         soal_12[set] = new Soal.SoalKuis();
@@ -1181,7 +1181,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_12[set].jawaban  = "D";
 
     }
-    public void initiate_soal_english_13(){
+    public void initiate_soal_spanish_13(){
 
         int set = 0;
 
@@ -1275,7 +1275,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_13[set].jawaban  = "B";
 
     }
-    public void initiate_soal_english_14(){
+    public void initiate_soal_spanish_14(){
 
         int set = 0;
         soal_14[set] = new Soal.SoalKuis();
@@ -1368,7 +1368,7 @@ public class DaftarSoalMillionaireSp :Soal{
         soal_14[set].jawaban  = "B";
 
     }
-    public void initiate_soal_english_15(){
+    public void initiate_soal_spanish_15(){
 
         int set = 0;
         soal_15[set] = new Soal.SoalKuis();
