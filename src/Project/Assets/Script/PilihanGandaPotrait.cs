@@ -63,8 +63,7 @@ public class PilihanGandaPotrait : MonoBehaviour
 		daftarSoal.createSoal (mataPelajaran);
 		indexSoal = Enumerable.Range (0, daftarSoal.selectedSoal.daftarSemuaSoal[level].soal.Length).ToArray ();
 		//Shuffle
-		List<int> ab = indexSoal.OrderBy(x => random.Next()).ToList();
-		indexSoal = ab.ToArray();
+		indexSoal = indexSoal.OrderBy(x => random.Next()).ToArray();
 		
 		nilai = 0;
 		nomorCurrentSoal = 0;
