@@ -111,10 +111,10 @@ public class AskAudiencePanel : MonoBehaviour
 		if (showBarChart) {							
 
 			textAsk.text = "A: " + percentage [0] + "%  B: " + percentage [1] + "%  C: " + percentage [2] + "%  D: " + percentage [3] + "%";
-			GUI.Box (new Rect (400 * 1f, (380 * 1f) - (percentage [0] * 2 * 1f), 80 * 1f, percentage [0] * 2 * 1f), GUIContent.none);				
-			GUI.Box (new Rect (550 * 1f, (380 * 1f) - (percentage [1] * 2 * 1f), 80 * 1f, percentage [1] * 2 * 1f), GUIContent.none);
-			GUI.Box (new Rect (700 * 1f, (380 * 1f) - (percentage [2] * 2 * 1f), 80 * 1f, percentage [2] * 2 * 1f), GUIContent.none);
-			GUI.Box (new Rect (850 * 1f, (380 * 1f) - (percentage [3] * 2 * 1f), 80 * 1f, percentage [3] * 2 * 1f), GUIContent.none);						
+			GUI.Box (new Rect (400, 380 - percentage [0] * 2, 80, percentage [0] * 2), GUIContent.none);				
+			GUI.Box (new Rect (550, 380 - percentage [1] * 2, 80, percentage [1] * 2), GUIContent.none);
+			GUI.Box (new Rect (700, 380 - percentage [2] * 2, 80, percentage [2] * 2), GUIContent.none);
+			GUI.Box (new Rect (850, 380 - percentage [3] * 2, 80, percentage [3] * 2), GUIContent.none);						
 		}
 			
 	}
@@ -129,16 +129,7 @@ public class AskAudiencePanel : MonoBehaviour
 	public void getPercentage ()
 	{
 		string jawabanBenar = Millionaire.jawabanBenar;
-		string opsiA = "A";
-		string opsiB = "B";
-		string opsiC = "C";
-		string opsiD = "D";
-		string[] opsi = {
-			opsiA,
-			opsiB,
-			opsiC,
-			opsiD
-		};
+		string[] opsi = {"A", "B", "C", "D"};
 		int[] persenanGroup = new int[4];
 		
 		
