@@ -85,11 +85,9 @@ public class LanguageSetting : MonoBehaviour {
 			// get the default Locale object and call the getLanguage() method
 			AndroidJavaClass locale = new AndroidJavaClass("java.util.Locale");
 			AndroidJavaObject localeInstance = locale.CallStatic<AndroidJavaObject>("getDefault");
-			string result = localeInstance.Call<string>("getLanguage");
-			return result;
+			return localeInstance.Call<string>("getLanguage");
 		}catch(System.Exception e) {
-			string result = e.ToString ();
-			return result;
+			return e.ToString ();
 		}
 	}
 	
@@ -98,8 +96,7 @@ public class LanguageSetting : MonoBehaviour {
 			// get the default Locale object and call the getISO3Language() method
 			AndroidJavaClass locale = new AndroidJavaClass("java.util.Locale");
 			AndroidJavaObject localeInstance = locale.CallStatic<AndroidJavaObject>("getDefault");
-			string result = localeInstance.Call<string>("getISO3Language");
-			return result;
+			return localeInstance.Call<string>("getISO3Language");
 		}catch(System.Exception) {
 			return "Error";
 		}
