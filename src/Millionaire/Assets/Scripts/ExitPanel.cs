@@ -4,7 +4,7 @@ using UnityEngine.UI;
 public class ExitPanel : MonoBehaviour
 {
 
-	private GameObject gameobjectPass;
+	private GameObject gameobjectExit;
 	public static ExitState exitState;
 		
 	public string[] mainListButtonName;
@@ -32,7 +32,7 @@ public class ExitPanel : MonoBehaviour
 		RestartPanel.cash = string.Empty;
 		isWantToExit = false;
 		messages = string.Empty;
-		gameobjectPass = GameObject.Find ("exit_panel");
+		gameobjectExit = GameObject.Find ("exit_panel");
 		exitState = ExitState.disappear;
 		isActived = false;
 		showMessages = false;
@@ -51,8 +51,8 @@ public class ExitPanel : MonoBehaviour
 		
 		if (exitState == ExitState.appear) {
 			setActiveMainButton (false);
-			if (gameobjectPass.transform.position.y >= 2) {
-				gameobjectPass.transform.Translate (Vector3.down * Time.deltaTime * 20);
+			if (gameobjectExit.transform.position.y >= 2) {
+				gameobjectExit.transform.Translate (Vector3.down * Time.deltaTime * 20);
 			} else {
 				showMessages = true;
 			}
@@ -62,8 +62,8 @@ public class ExitPanel : MonoBehaviour
 			
 			setActiveMainButton (true);
 			
-			if (gameobjectPass.transform.position.y <= 10.7f) {
-				gameobjectPass.transform.Translate (Vector3.up * Time.deltaTime * 20);
+			if (gameobjectExit.transform.position.y <= 10.7f) {
+				gameobjectExit.transform.Translate (Vector3.up * Time.deltaTime * 20);
 			}
 			isActived = true;
 		}		
