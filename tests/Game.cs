@@ -10,6 +10,7 @@ public static class Game
 		Scenes.game = game;
 		Engine.sceneBuilder = Scenes.Build;
 		Engine.quit = false;
+		Time.deltaTime = 1f / 60f;
 		Engine.errors.Clear();
 		PlayerPrefs.DeleteAll();
 		if (language != null) PlayerPrefs.SetString("language", language);

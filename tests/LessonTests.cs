@@ -70,7 +70,10 @@ public class LessonTests
 	{
 		Game.Start("lessons");
 		OpenLevel("English", 1);
-		Commands.Wait(32);
+		for (int i = 0; i < 180; i++) Commands.Click("pilihan_ganda");
+		Commands.Wait(26);
+		Assert.Equal(RestartPanel.RestartState.disappear, RestartPanel.restartState);
+		Commands.Wait(3);
 		Assert.Equal(RestartPanel.RestartState.appear, RestartPanel.restartState);
 		Assert.Contains("time is up", Game.Text("text_restart"));
 		Commands.Click("jawab_" + PilihanGandaPotrait.jawabanBenar);

@@ -41,7 +41,9 @@ public class MillionaireTests
 	public void TimeRunningOutOpensTheRestartPanelAndNoLeaves()
 	{
 		Game.StartRound();
-		Commands.Wait(29);
+		// Taps on the question, three seconds of them, count as game time only.
+		for (int i = 0; i < 180; i++) Commands.Click("text_soal");
+		Commands.Wait(26);
 		Assert.Equal(RestartPanel.RestartState.disappear, RestartPanel.restartState);
 		Commands.Wait(2);
 		Assert.Equal(RestartPanel.RestartState.appear, RestartPanel.restartState);
@@ -115,10 +117,13 @@ public class MillionaireTests
 		Game.NoErrors();
 	}
 
-	[Fact]
-	public void AskTheAudienceShowsFourSharesOfAHundred()
+	[Theory]
+	[InlineData(60)]
+	[InlineData(20)]
+	public void AskTheAudienceShowsFourSharesOfAHundred(int framesPerSecond)
 	{
 		Game.StartRound();
+		Time.deltaTime = 1f / framesPerSecond;
 		Commands.Click("bantuan_audience");
 		Commands.Wait(1);
 		int[] shares = Game.Text("text_audience").Split(' ', System.StringSplitOptions.RemoveEmptyEntries)

@@ -147,20 +147,27 @@ namespace UnityEngine
 			sceneBuilder(scene);
 		}
 
-		// One frame: Start of new scripts, Update, OnGUI twice (layout and repaint), coroutines, then a pending scene load.
+		// One frame: Start of new scripts, Update, OnGUI for each event (the frame's mouse release and key, then repaint,
+		// each after a layout pass), coroutines, then a pending scene load.
 		public static void Frame()
 		{
+			List<EventType> events = new List<EventType>();
+			if (Input.mouseUp) events.Add(EventType.MouseUp);
+			if (Input.keyDown != KeyCode.None) events.Add(EventType.KeyDown);
+			events.Add(EventType.Repaint);
 			frameCount++;
 			time += Time.deltaTime;
 			foreach (MonoBehaviour b in Live())
 				if (!b.started && Runs(b)) { b.started = true; Send(b, "Start"); }
 			foreach (MonoBehaviour b in Live())
 				if (b.started && Runs(b)) Send(b, "Update");
-			for (int pass = 0; pass < 2; pass++) {
-				drawn.Clear();
-				foreach (MonoBehaviour b in Live())
-					if (b.started && Runs(b)) Send(b, "OnGUI");
-			}
+			foreach (EventType e in events)
+				foreach (EventType pass in new[] { EventType.Layout, e }) {
+					Event.current = new Event { type = pass };
+					drawn.Clear();
+					foreach (MonoBehaviour b in Live())
+						if (b.started && Runs(b)) Send(b, "OnGUI");
+				}
 			foreach (Routine r in routines.ToArray()) {
 				if (!Runs(r.owner)) { routines.Remove(r); continue; }
 				WaitForSeconds wait = r.body.Current as WaitForSeconds;

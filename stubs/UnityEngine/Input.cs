@@ -3,11 +3,19 @@
 namespace UnityEngine
 {
 	public enum KeyCode { None, Escape }
+	public enum EventType { MouseUp, KeyDown, Repaint, Layout }
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
 
 	public struct Touch
 	{
 		public TouchPhase phase;
+	}
+
+	// The GUI event that OnGUI is running for.
+	public class Event
+	{
+		public static Event current { get; internal set; }
+		public EventType type;
 	}
 
 	public static class Input

@@ -76,10 +76,10 @@ namespace UnityEngine
 		public static int Range(int min, int max) { return max <= min ? min : random.Next(min, max); }
 	}
 
-	// Game time: each frame is a fixed 1/60 s, not the wall clock.
+	// Game time: each frame lasts deltaTime, 1/60 s unless a host sets it; not the wall clock.
 	public static class Time
 	{
-		public static float deltaTime { get { return 1f / 60f; } }
+		public static float deltaTime = 1f / 60f;
 	}
 
 	public static class Screen

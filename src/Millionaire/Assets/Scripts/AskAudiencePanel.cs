@@ -50,10 +50,9 @@ public class AskAudiencePanel : MonoBehaviour
 			if (gameobjectAskAudience.transform.position.y >= 1.3) {
 				gameobjectAskAudience.transform.Translate (Vector3.down * Time.deltaTime * 20);
 				
-				if (gameobjectAskAudience.transform.position.y >= 5.5f) {
-					if (gameobjectAskAudience.transform.position.y <= 6f) {
-						getPercentage ();
-					}
+				if (!once) {
+					getPercentage ();
+					once = true;
 				}
 				
 			} else {
@@ -62,6 +61,7 @@ public class AskAudiencePanel : MonoBehaviour
 			isActived = false;
 		} else {
 			showBarChart = false;
+			once = false;
 			
 			setActiveMainButton (true);
 			

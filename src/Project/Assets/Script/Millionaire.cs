@@ -101,8 +101,8 @@ public class Millionaire : MonoBehaviour
 	void OnGUI(){
 		GUIScale.ResizeGUI();
 		
-		if (!isPaused) {
-			timer -= Time.deltaTime / 2;
+		if (!isPaused && Event.current.type == EventType.Repaint) {
+			timer -= Time.deltaTime;
 		}
 		
 		if (timer <= 0) {

@@ -87,8 +87,8 @@ public class PilihanGandaPotrait : MonoBehaviour
 		GUIScale.ResizeGUI();
 		//end of auto resize Text
 		
-		if (!isPaused) {
-			timer -= Time.deltaTime / 2;
+		if (!isPaused && Event.current.type == EventType.Repaint) {
+			timer -= Time.deltaTime;
 		}
 		
 		if (timer <= 0) {
